@@ -17,7 +17,7 @@ public class arachareket : MonoBehaviour
 	void Update () {
 		// Removed once it falls more than 100 units behind the tagged car along z, checked before
 		// this frame's move.
-		if( !((arac.transform.position.z-transform.position.z)>=-100)) 
+		if (arac.transform.position.z - transform.position.z < -100)
 		{
 			
 				
