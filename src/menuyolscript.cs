@@ -18,18 +18,15 @@ public class menuyolscript : MonoBehaviour
 		// The Finish object's x scale (truncated to int) is the count of pieces already placed;
 		// each piece rises 25.87375 and advances 96.56242 per count, so the third (count 2) sits
 		// 51.7475 up, 193.12484 ahead.
-		float yykonum = transform.position.y + (yolsayisikac * 25.87375f);
 		Vector3 yolvek = transform.position;
-		yolvek.y = yykonum;
+		yolvek.y += yolsayisikac * 25.87375f;
 		transform.position = yolvek;
-		float zkonum = transform.position.z + (yolsayisikac * 96.56242f);
 		Vector3 zekkenum = transform.position;
-		zekkenum.z = zkonum;
+		zekkenum.z += yolsayisikac * 96.56242f;
 		transform.position = zekkenum;
 								// Bump the shared count so the next piece stacks after this one.
-								int sayi1 = yolsayisikac + 1;
 		Vector3 sayidegerdonus1=yolsayisi.transform.localScale;
-		sayidegerdonus1.x=sayi1;
+		sayidegerdonus1.x = yolsayisikac + 1;
 		yolsayisi.transform.localScale=sayidegerdonus1;
 					
 	
