@@ -21,13 +21,13 @@ public class menuyolscript : MonoBehaviour
 		Vector3 yolvek = transform.position;
 		yolvek.y += yolsayisikac * 25.87375f;
 		transform.position = yolvek;
-		Vector3 zekkenum = transform.position;
-		zekkenum.z += yolsayisikac * 96.56242f;
-		transform.position = zekkenum;
+		Vector3 zkonum = transform.position;
+		zkonum.z += yolsayisikac * 96.56242f;
+		transform.position = zkonum;
 								// Bump the shared count so the next piece stacks after this one.
-		Vector3 sayidegerdonus1=yolsayisi.transform.localScale;
-		sayidegerdonus1.x = yolsayisikac + 1;
-		yolsayisi.transform.localScale=sayidegerdonus1;
+		Vector3 olcek=yolsayisi.transform.localScale;
+		olcek.x = yolsayisikac + 1;
+		yolsayisi.transform.localScale=olcek;
 					
 	
 	}	// Update is called once per frame
